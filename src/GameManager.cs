@@ -1,0 +1,5 @@
+public class GameManager : SingeltonBase<GameManager>
+{
+	public GameStartManager GSM;
+	public bool isGamePlay;
+}

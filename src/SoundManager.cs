@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class SoundManager : SingeltonBase<SoundManager>
+{
+	public void PlayGameBackgroundSound ()
+	{
+		GetComponent<AudioSource> ().Play ();
+	}
+}
