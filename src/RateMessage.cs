@@ -40,7 +40,7 @@ public class RateMessage : MonoBehaviour {
 		step1.SetActive (false);
 		step2.SetActive (false);
 		gameObject.SetActive (false);
-		SingeltonBase<UserData>.Instance.SaveData ();
+		UserData.Instance.SaveData ();
 	}
 
 	public void RateUs()
@@ -49,7 +49,7 @@ public class RateMessage : MonoBehaviour {
 		UserData.isRated = true;
 		Application.OpenURL ("market://details?id=com.mimeza.simcitytaxi");
 		gameObject.SetActive (false);
-		SingeltonBase<UserData>.Instance.SaveData ();
+		UserData.Instance.SaveData ();
 	}
 
 	/// <summary>
